@@ -1,0 +1,11 @@
+using UnityEngine;
+namespace Analytics
+{
+public enum LogLevel
+    {
+        None,
+        CriticalOnly,
+        Debug,
+        All
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+namespace Analytics
+{
+public enum UserGender
+    {
+    None,
+    Male,
+    Female
+    }
+}
